@@ -1,0 +1,8 @@
+namespace DradeRa.Common.Utilities;
+/// <summary>
+/// A value handed on as an argument.
+/// </summary>
+public interface IArgument<T>
+{
+    T Value { get; }
+}

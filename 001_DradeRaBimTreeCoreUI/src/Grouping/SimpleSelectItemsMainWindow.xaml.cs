@@ -21,6 +21,7 @@ namespace DradeRa.BimTreeCore.UI.Grouping
         {
             var model = (ViewModelBase)DataContext;
 
+            model.Close += CloseView;
             model.ViewLoaded();
 
             Loaded -= MainView_Loaded;

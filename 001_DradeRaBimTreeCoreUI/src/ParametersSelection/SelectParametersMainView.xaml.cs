@@ -21,6 +21,7 @@ namespace DradeRa.BimTreeCore.UI.ParametersSelection
         {
             var model = (ViewModelBase)DataContext;
 
+            model.Close += CloseView;
             model.ViewLoaded();
 
             // Loaded can fire again if the window re-enters the visual tree; removing the handler

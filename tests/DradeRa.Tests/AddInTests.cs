@@ -13,14 +13,17 @@ namespace DradeRa.Tests;
 
 public class AddInTests
 {
-    private static string Run(Func<Result> job, Result expected)
+    /// <summary>
+    /// What the action writes to standard output.
+    /// </summary>
+    internal static string CaptureOutput(Action action)
     {
         var output = new StringWriter();
         var stdout = Console.Out;
         Console.SetOut(output);
         try
         {
-            Assert.Equal(expected, job());
+            action();
         }
         finally
         {
@@ -28,6 +31,9 @@ public class AddInTests
         }
         return output.ToString();
     }
+
+    private static string Run(Func<Result> job, Result expected) =>
+        CaptureOutput(() => Assert.Equal(expected, job()));
 
     [Fact]
     public void StartUpCreatesOnePanelWithBothCommands()

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
@@ -67,26 +66,17 @@ public class ExtentionsTests
         var swallower = new CantReplaceWarningSwallower();
         var other = new FailureMessageAccessor(new FailureDefinitionId(Guid.NewGuid()));
         other.AttemptedResolutions.AddRange([FailureResolutionType.Default, FailureResolutionType.DeleteElements]);
-        var output = new StringWriter();
-        var stdout = Console.Out;
-        Console.SetOut(output);
-        try
+        var cannotMakeType = new FailureMessageAccessor(new FailureDefinitionId(BuiltInFailures.FamilyFailures.CannotMakeTypeCB.Guid));
+        Assert.Equal("", AddInTests.CaptureOutput(() =>
         {
             Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace")));
             Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace", other)));
-
-            var cannotMakeType = new FailureMessageAccessor(new FailureDefinitionId(BuiltInFailures.FamilyFailures.CannotMakeTypeCB.Guid));
             Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace", other, cannotMakeType)));
-            Assert.Equal("", output.ToString());
+        }));
 
-            other.AttemptedResolutions.Add(FailureResolutionType.Default);
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace", other)));
-            Assert.Contains("Cannot resolve failures", output.ToString());
-        }
-        finally
-        {
-            Console.SetOut(stdout);
-        }
+        other.AttemptedResolutions.Add(FailureResolutionType.Default);
+        Assert.Contains("Cannot resolve failures", AddInTests.CaptureOutput(() =>
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace", other)))));
     }
 
     [Fact]

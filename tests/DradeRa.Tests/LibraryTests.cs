@@ -3,6 +3,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using DradeRa.BimCore.Services.ElementProviders;
 using DradeRa.ElementExtentions.StorageClasses;
+using DradeRa.ElementExtentions.StorageClasses.CNC.DataClasses;
 using DradeRa.Geometry;
 using DradeRa.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 using DradeRa.GeometryAnalyzer.Models;
@@ -56,5 +57,17 @@ public class LibraryTests
         data.Delete(door);
         Assert.DoesNotContain(data.Items, item => item.InsertedElement == door);
         Assert.Single(data.Items);
+    }
+
+    [Fact]
+    public void CncCommandInfoReportsEachChangedProperty()
+    {
+        var info = new CncCommandInfo();
+        var changed = new List<string>();
+        info.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        info.CommandCode = "M12";
+        info.CommandLength = 40;
+        Assert.Equal([nameof(CncCommandInfo.CommandCode), nameof(CncCommandInfo.CommandLength)], changed);
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace DradeRa.ElementExtentions.StorageClasses.CNC.DataClasses
 {
@@ -36,32 +37,57 @@ namespace DradeRa.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command
         {
             get => command;
-            set => command = value;
+            set
+            {
+                command = value;
+                OnPropertyChanged();
+            }
         }
 
         public string CommandCode
         {
             get => commandCode;
-            set => commandCode = value;
+            set
+            {
+                commandCode = value;
+                OnPropertyChanged();
+            }
         }
 
         public double DimensionFromStartEnd
         {
             get => dimensionFromStartEnd;
-            set => dimensionFromStartEnd = value;
+            set
+            {
+                dimensionFromStartEnd = value;
+                OnPropertyChanged();
+            }
         }
 
         public double CommandTolerance
         {
             get => commandTolerance;
-            set => commandTolerance = value;
+            set
+            {
+                commandTolerance = value;
+                OnPropertyChanged();
+            }
         }
         public double CommandLength
         {
             get => commandLength;
-            set => commandLength = value;
+            set
+            {
+                commandLength = value;
+                OnPropertyChanged();
+            }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
+
+        private void OnPropertyChanged([CallerMemberName] string? propertyName = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }

@@ -10,6 +10,6 @@ namespace DradeRa.Revit.SmartSheets.Classes
     public bool CropBoxVisible { get; set; }
     public BoundingBoxXYZ CropRegion { get; set; }
     public bool AnnotationCrop { get; set; }
-    public bool CroppingEnalbed { get; set; }
+    public bool CroppingEnabled { get; set; }
   }
 }

@@ -69,9 +69,7 @@ namespace DradeRa.Revit.Extentions.Common.Controls
             // Sorts ascending by defaultIndex alone, so rows return to their original order
             // whatever currentIndex holds. Equal defaultIndex values compare as 0. A null entry
             // throws NullReferenceException.
-            int val = index1.defaultIndex.CompareTo(index2.defaultIndex);
-
-            return val;
+            return index1.defaultIndex.CompareTo(index2.defaultIndex);
 
         }
 

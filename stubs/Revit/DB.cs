@@ -110,17 +110,14 @@ namespace Autodesk.Revit.DB
 
     public class FailuresAccessor
     {
-        private readonly string transactionName;
         private readonly List<FailureMessageAccessor> messages;
 
-        public FailuresAccessor(string transactionName, params FailureMessageAccessor[] messages)
+        public FailuresAccessor(params FailureMessageAccessor[] messages)
         {
-            this.transactionName = transactionName;
             this.messages = messages.ToList();
         }
 
         public IList<FailureMessageAccessor> GetFailureMessages() => messages;
-        public string GetTransactionName() => transactionName;
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor failure) =>
             failure.AttemptedResolutions;
     }

@@ -69,14 +69,14 @@ public class ExtentionsTests
         var cannotMakeType = new FailureMessageAccessor(new FailureDefinitionId(BuiltInFailures.FamilyFailures.CannotMakeTypeCB.Guid));
         Assert.Equal("", AddInTests.CaptureOutput(() =>
         {
-            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace")));
-            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace", other)));
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace", other, cannotMakeType)));
+            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor()));
+            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor(other)));
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(other, cannotMakeType)));
         }));
 
         other.AttemptedResolutions.Add(FailureResolutionType.Default);
         Assert.Contains("Cannot resolve failures", AddInTests.CaptureOutput(() =>
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace", other)))));
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(other)))));
     }
 
     [Fact]

@@ -14,11 +14,7 @@ namespace DradeRa.Revit.Extentions.Forms
     {
         public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
         {
-            var resolutions = new List<FailureResolutionType>();
-            var failingElements = new List<FailureMessageAccessor>();
-
             IList<FailureMessageAccessor> failures = failuresAccessor.GetFailureMessages();
-            var name = failuresAccessor.GetTransactionName();
             foreach (FailureMessageAccessor failure in failures)
             {
 
